@@ -1,0 +1,1 @@
+<%@ Application Inherits="WebApplication6.MvcApplication" %>
