@@ -7,47 +7,47 @@ namespace WebApplication6.Models
     /// </summary>
     public class loadondemand
     {
-        private int ids;
+        private int _id;
         public int id
         {
-            get { return ids; }
-            set { ids = value; }
+            get { return _id; }
+            set { _id = value; }
         }
         /// <summary>
         /// Parent node id; links this node to its parent in the tree.
         /// </summary>
-        private int pids;
+        private int _pid;
         public int pid
         {
-            get { return pids; }
-            set { pids = value; }
+            get { return _pid; }
+            set { _pid = value; }
         }
-        private string names;
+        private string _name;
         public string name
         {
-            get { return names; }
-            set { names = value; }
+            get { return _name; }
+            set { _name = value; }
         }
         /// <summary>
         /// Tells the tree whether an expand control is shown before the children are fetched.
         /// </summary>
-        private bool hasChilds;
+        private bool _hasChild;
         public bool hasChild
         {
-            get { return hasChilds; }
-            set { hasChilds = value; }
+            get { return _hasChild; }
+            set { _hasChild = value; }
         }
-        private bool expandeds;
+        private bool _expanded;
         public bool expanded
         {
-            get { return expandeds; }
-            set { expandeds = value; }
+            get { return _expanded; }
+            set { _expanded = value; }
         }
-        private string spriteCsss;
+        private string _spriteCss;
         public string spriteCss
         {
-            get { return spriteCsss; }
-            set { spriteCsss = value; }
+            get { return _spriteCss; }
+            set { _spriteCss = value; }
         }
     }
 }
